@@ -14,7 +14,7 @@ namespace WpfApplication1
         {
             // InitializeComponent must run first, since it creates radChart from the XAML; setting
             // ItemsSource before it would hit a null field.
-            InitializeComponent();           
+            InitializeComponent();
                List<TradeData> list = new List<TradeData>();
                  list.Add(new TradeData(new DateTime(1987, 12, 21, 11, 55, 25), 11));
                  list.Add(new TradeData(new DateTime(1988, 12, 21, 11, 55, 25), 12));
@@ -24,9 +24,9 @@ namespace WpfApplication1
                  radChart.ItemsSource = list;
             }
              public class TradeData
-                { 
+                {
                  public TradeData(DateTime fromDate, int close)
-                { 
+                {
                 FromDate = fromDate;
                 Close = close;
                  }
