@@ -19,7 +19,7 @@ namespace WpfApplication1
                  list.Add(new TradeData(new DateTime(1987, 12, 21, 11, 55, 25), 11));
                  list.Add(new TradeData(new DateTime(1988, 12, 21, 11, 55, 25), 12));
                  list.Add(new TradeData(new DateTime(1989, 12, 21, 11, 55, 25), 15));
- 
+
                  // The chart reads the list as it stands when assigned.
                  radChart.ItemsSource = list;
             }
@@ -37,6 +37,6 @@ namespace WpfApplication1
                 /// </summary>
                 public double Close { get; set; }
                 }
-        
+
     }
 }
